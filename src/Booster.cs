@@ -1,0 +1,13 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class Booster : MonoBehaviour
+{
+	/// <summary>
+	/// Public, so Unity serializes it and it is set per pickup in the Inspector.
+	/// </summary>
+	public eBoosterType _type;
+
+	ChacracterController _scrMainCharacter;
+
+}

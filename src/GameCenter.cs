@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty class with no members; nothing in it can be called.
+/// </summary>
+public class GameCenter {
+
+}
