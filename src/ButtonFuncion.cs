@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class ButtonFuncion : MonoBehaviour
+{
+	public ButtonSounds _sounds;
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class ScenesController : MonoBehaviour
+{
+	public ApplicationScenes _scenes;
+}

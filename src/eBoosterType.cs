@@ -1,0 +1,6 @@
+/// <summary>
+/// Booster kinds; no line reads a value yet.
+/// </summary>
+public enum eBoosterType
+{
+}
