@@ -21,6 +21,18 @@ public class CameraController : MonoBehaviour
     void setDefaultCamera()
     {
 
+        if ( _eCamera == eCamera._eCameraPortrait )
+        {
+
+            SetPortait();
+
+        }
+        else
+        {
+
+            SetLandscape();
+
+        }
     }
 
 
@@ -48,12 +60,20 @@ public class CameraController : MonoBehaviour
     public void SetPortait()
     {
 
+        DeactivateCamera(_cameras._goCameraLandscape);
+        ActivateCamera(_cameras._goCameraPortrait);
+        _eCamera = eCamera._eCameraPortrait;
+        _camera = _cameras._goCameraPortrait.GetComponent<Camera>();
     }
 
 
     public void SetLandscape()
     {
 
+        DeactivateCamera(_cameras._goCameraPortrait);
+        ActivateCamera(_cameras._goCameraLandscape);
+        _eCamera = eCamera._eCameraLadscape;
+        _camera = _cameras._goCameraLandscape.GetComponent<Camera>();
     }
 
 

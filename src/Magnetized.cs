@@ -28,6 +28,7 @@ public class Magnetized : MonoBehaviour {
 		// Remembered so the object can be put back where it was placed after the character touches
 		// it.
 		_v3DefaultPos = transform.position;
+		_animation = GetComponent<Animation>();
 	}
 
 	public void Init( ChacracterController _scrCharacter ){
