@@ -46,4 +46,31 @@ public class CoinTests
 		Assert.False(scene._goCoin.activeSelf);
 		Assert.Equal(scene._v3CoinPlaced, scene._goCoin.transform.position);
 	}
+
+	[Fact]
+	public void TheMagnetPullsACoinWithinTenUnitsByAtMostAQuarterOfTheGapKeepingItsZ()
+	{
+		Scene scene = Started();
+		Vector3 v3Near = new Vector3(0.6f, 0.8f, 5);
+
+		scene._scrCharacter._bMagnetEnable = false;
+		scene._goCoin.transform.position = v3Near;
+		scene._goCoin.SendMessage("Update");
+		Assert.Equal(v3Near, scene._goCoin.transform.position);
+
+		scene._scrCharacter._bMagnetEnable = true;
+		scene._goCoin.transform.position = new Vector3(11, 0, 5);
+		scene._goCoin.SendMessage("Update");
+		Assert.Equal(new Vector3(11, 0, 5), scene._goCoin.transform.position);
+
+		// The first frame in range starts the pull; a second later the gap of 1 is cut by a quarter.
+		scene._goCoin.transform.position = v3Near;
+		scene._goCoin.SendMessage("Update");
+		Time.time = 1;
+		scene._goCoin.SendMessage("Update");
+		Vector3 v3Pulled = scene._goCoin.transform.position;
+		Assert.Equal(0.45f, v3Pulled.x, 5);
+		Assert.Equal(0.6f, v3Pulled.y, 5);
+		Assert.Equal(5f, v3Pulled.z);
+	}
 }
