@@ -52,7 +52,7 @@ Console.WriteLine("editor object: at " + scrEditorObject.transform.position + ",
 /// </summary>
 public class Scene
 {
-	public List<GameObject> _objects = new List<GameObject>();
+	List<GameObject> _objects = new List<GameObject>();
 	public TextConfig _scrTexts;
 	public CameraController _scrCameras;
 	public GameObject _goLandscape, _goPortrait;
