@@ -93,7 +93,7 @@ public class QuickFix : MonoBehaviour {
 	// nastavi vysku kamery podla pomeru stran obrazovky
 	public void setTK2DcameraHeight() {
 
-		float ratio = (float)Screen.width / (float)Screen.height;
+		float ratio = (float)Screen.width / Screen.height;
 
 		Debug.Log("Aspect: " + ratio);
 		// Squarer screens such as 4:3 (1.33) get a native height of 770, while wider ones such as
