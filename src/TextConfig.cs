@@ -388,7 +388,7 @@ public class TextConfig : MonoBehaviour
 
 			if (splitString.Length > 1) {
 
-				float.TryParse(splitString[1].ToString(), out fHeight);
+				float.TryParse(splitString[1], out fHeight);
 
 			}
 		} 
