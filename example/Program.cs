@@ -1,6 +1,6 @@
 // The engine's part for the game's scripts: builds the scene's objects as the editor would hold
 // them, sends Awake, Start and Update and the collision, and makes the calls of the game's absent
-// callers. It prints one line a job; the game's own Debug.Log lines go to standard error.
+// callers. It prints one line a feature; the game's own Debug.Log lines go to standard error.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
